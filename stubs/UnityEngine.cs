@@ -20,9 +20,9 @@ namespace UnityEngine
     {
         public static Vector3 right => new Vector3(1f, 0f, 0f);
 
-        public static Vector3 operator *(Vector3 a, float d)
+        public static Vector3 operator *(Vector3 vector, float scale)
         {
-            return new Vector3(a.x * d, a.y * d, a.z * d);
+            return new Vector3(vector.x * scale, vector.y * scale, vector.z * scale);
         }
     }
 
